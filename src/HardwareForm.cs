@@ -11,7 +11,7 @@ namespace Winner.Framework.Encrypt.Tool
 
         private Button but_Encode;
 
-        private Button button1;
+        private Button but_Decode;
 
         private RichTextBox txb_EncodeText;
 
@@ -37,7 +37,7 @@ namespace Winner.Framework.Encrypt.Tool
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void but_Decode_Click(object sender, EventArgs e)
         {
             // Decode writes back into the upper box, so the input box doubles as the output; an
             // error message there will be fed to Encode if pressed next.
@@ -67,7 +67,7 @@ namespace Winner.Framework.Encrypt.Tool
         private void InitializeComponent()
         {
             this.but_Encode = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.but_Decode = new System.Windows.Forms.Button();
             this.txb_EncodeText = new System.Windows.Forms.RichTextBox();
             this.txb_DecodeText = new System.Windows.Forms.RichTextBox();
             this.SuspendLayout();
@@ -79,14 +79,14 @@ namespace Winner.Framework.Encrypt.Tool
             this.but_Encode.Text = "加 密 ↓";
             this.but_Encode.UseVisualStyleBackColor = true;
             this.but_Encode.Click += new System.EventHandler(this.but_Encode_Click);
-            // button1
-            this.button1.Location = new System.Drawing.Point(330, 156);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(222, 47);
-            this.button1.TabIndex = 10;
-            this.button1.Text = "解 密 ↑";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // but_Decode
+            this.but_Decode.Location = new System.Drawing.Point(330, 156);
+            this.but_Decode.Name = "but_Decode";
+            this.but_Decode.Size = new System.Drawing.Size(222, 47);
+            this.but_Decode.TabIndex = 10;
+            this.but_Decode.Text = "解 密 ↑";
+            this.but_Decode.UseVisualStyleBackColor = true;
+            this.but_Decode.Click += new System.EventHandler(this.but_Decode_Click);
             // txb_EncodeText
             this.txb_EncodeText.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txb_EncodeText.Location = new System.Drawing.Point(41, 30);
@@ -107,7 +107,7 @@ namespace Winner.Framework.Encrypt.Tool
             this.ClientSize = new System.Drawing.Size(577, 351);
             this.Controls.Add(this.txb_DecodeText);
             this.Controls.Add(this.txb_EncodeText);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.but_Decode);
             this.Controls.Add(this.but_Encode);
             this.Name = "HardwareForm";
             this.Text = "硬加密";

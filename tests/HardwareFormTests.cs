@@ -26,7 +26,7 @@ namespace Tests
             Assert.NotEqual(Text, this["txb_DecodeText"].Text);
 
             this["txb_EncodeText"].Text = "";
-            ((Button)this["button1"]).PerformClick();
+            ((Button)this["but_Decode"]).PerformClick();
             Assert.Equal(Text, this["txb_EncodeText"].Text);
         }
 
@@ -34,7 +34,7 @@ namespace Tests
         public void DecryptOfNoCipherTextShowsTheError()
         {
             this["txb_DecodeText"].Text = "not a cipher text";
-            ((Button)this["button1"]).PerformClick();
+            ((Button)this["but_Decode"]).PerformClick();
             Assert.NotEqual("", this["txb_EncodeText"].Text);
             Assert.NotEqual("not a cipher text", this["txb_EncodeText"].Text);
         }
